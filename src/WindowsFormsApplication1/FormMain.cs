@@ -686,7 +686,7 @@ namespace WindowsFormsApplication1
 
         private void button2_Click(object sender, EventArgs e)
         {
-            Form2 f = new Form2();
+            TacGia f = new TacGia();
             f.Show();
         }
 

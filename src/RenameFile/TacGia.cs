@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace RenameFile
+{
+    public partial class TacGia : Form
+    {
+        public TacGia()
+        {
+            InitializeComponent();
+        }
+    }
+}
