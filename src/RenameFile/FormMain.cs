@@ -113,8 +113,8 @@ namespace RenameFile
         /// <summary>
         /// With a "*" in the pattern, the part before it and the part after it mark a span:
         /// everything from the first match of the first part to the end of the first match of the
-        /// second part is replaced. Pattern "(*)" with replacement "" turns "Song (live) A" into
-        /// "Song  A". Without "*", every plain occurrence is replaced.
+        /// second part after it is replaced. Pattern "(*)" with replacement "" turns
+        /// "Song (live) A" into "Song  A". Without "*", every plain occurrence is replaced.
         /// </summary>
         public string thaythe(string dauvao, string a, string b)
         {
@@ -128,11 +128,10 @@ namespace RenameFile
                 // character.
                 cuoi = a.Substring(a.IndexOf("*") + 1, a.Length - dau.Length - 1);
                 int vitridau = dauvao.IndexOf(dau);
-                int vitricuoi = dauvao.IndexOf(cuoi);
+                // The end marker is searched only after the start marker.
+                int vitricuoi = vitridau == -1 ? -1 : dauvao.IndexOf(cuoi, vitridau + dau.Length);
                 if (vitridau != -1 && vitricuoi != -1)
                 {
-                    // The span length assumes the end marker is found at or after the start
-                    // marker.
                     tam = dauvao.Substring(vitridau, vitricuoi + cuoi.Length - vitridau);
                     dauvao = dauvao.Replace(tam, b);
                 }
@@ -229,9 +228,8 @@ namespace RenameFile
             }
             if (radioBosttCuoi.Checked)
             {
-                // Keeps only the text before the first "_". A name with no "_" makes IndexOf
-                // return -1 and Substring throw.
-                a = a.Substring(0,a.IndexOf('_'));
+                // Keeps only the text before the last "_". A name with no "_" is kept whole.
+                if (a.LastIndexOf('_') != -1) a = a.Substring(0,a.LastIndexOf('_'));
             }
             if (radioBoStt.Checked)
             {
@@ -330,6 +328,7 @@ namespace RenameFile
             try
             {
                 String[] mangTam = Directory.GetFiles(_dauVao);
+                Array.Sort(mangTam, StringComparer.OrdinalIgnoreCase);
                 stt = 0;
                 // This is the digit count of the file count, for example 45 files gives 2. It is
                 // recomputed per folder, so padding can differ between folders.
@@ -338,9 +337,8 @@ namespace RenameFile
                 {
 
                     progressBar1.Invoke(new MethodInvoker(delegate() { progressBar1.PerformStep(); }));
-                    // Records the original path in visit order. Undo pairs this array with a fresh
-                    // GetFiles listing by position, so it only restores correctly when both
-                    // listings come out in the same order.
+                    // Records the original path in visit order. Undo pairs this array by position
+                    // with a fresh listing, sorted by name in the same way.
                     copyFile[demFile++] = s;
                     string tempfilename = Path.GetFileNameWithoutExtension(s);
                     string tam = Path.GetFileNameWithoutExtension(s);
@@ -384,6 +382,7 @@ namespace RenameFile
                 }
                 //-------------------------------------------------------
                 string[] mangThuMuc = Directory.GetDirectories(_dauVao);
+                stt = 0;
                 foreach (string s in mangThuMuc)
                 {
                     string ten_Folder;
@@ -392,9 +391,6 @@ namespace RenameFile
                     string ten;
                     int vitri;
                     cha = s;
-                    // The counter restarts for each folder name. As a result, folders numbered by
-                    // position all receive the same number.
-                    stt = 0;
                     // Loại bỏ đường dẫn thư mục cha
                     ten = Path.GetFileName(cha);
                     // vitri is the length of the parent path including its trailing separator.
@@ -636,6 +632,7 @@ namespace RenameFile
         public void Undo(string _dauvao)
         {
             String[] a = Directory.GetFiles(_dauvao);
+            Array.Sort(a, StringComparer.OrdinalIgnoreCase);
             foreach (string s in a)
             {
                 try
@@ -957,18 +954,17 @@ namespace RenameFile
                 laydanhsachfile2(thumuc2);
                 for (int i = 0; i < demFile; i++)
                 {
-                    for (int j = 0; j < demFile2; j++)
+                    for (int j = 0; j <= demFile2; j++)
                     {
-                        if (Path.GetFileName(mangtenfile[i]) == Path.GetFileName(mangtenfile2[j]))
+                        if (j < demFile2 && Path.GetFileName(mangtenfile[i]) == Path.GetFileName(mangtenfile2[j]))
                         {
                             break;
                         }
                         else
                         {
-                            // A file is reported missing only after the last entry of the other
-                            // list has been checked without a match. If the other list is empty,
-                            // the inner loop never runs and nothing is reported.
-                            if (j == demFile2 - 1)
+                            // A file is reported missing once every entry of the other list,
+                            // even none, has been checked without a match.
+                            if (j == demFile2)
                             {
                                 listBoxTenmoi.Invoke(new MethodInvoker(delegate()
                                 {
@@ -983,16 +979,16 @@ namespace RenameFile
                 }
                 for (int i = 0; i < demFile2; i++)
                 {
-                    for (int j = 0; j < demFile; j++)
+                    for (int j = 0; j <= demFile; j++)
                     {
 
-                        if (Path.GetFileName(mangtenfile2[i]) == Path.GetFileName(mangtenfile[j]))
+                        if (j < demFile && Path.GetFileName(mangtenfile2[i]) == Path.GetFileName(mangtenfile[j]))
                         {
                             break;
                         }
                         else
                         {
-                            if (j == demFile - 1)
+                            if (j == demFile)
                             {
                                 listBoxTenmoi.Invoke(new MethodInvoker(delegate()
                                 {
@@ -1498,6 +1494,8 @@ namespace RenameFile
                 progressBar1.Maximum = tongSofile;
                 progressBar1.Value = 0;
                 listBoxTenmoi.Items.Clear();
+                demFile = 0;
+                demFile2 = 0;
                 Sosanh2thumuc();
                 GhiLogFile("SO SÁNH THƯ MỤC");
             }

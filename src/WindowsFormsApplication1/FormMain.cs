@@ -293,12 +293,12 @@ namespace WindowsFormsApplication1
             try
             {
                 string[] var = Directory.GetFiles(_dauVao);
+                Array.Sort(var, StringComparer.OrdinalIgnoreCase);
                 foreach (string s in var)
                 {
-                    // Records the original full path of every file in the order Directory.GetFiles
-                    // returned it. Undo pairs the n-th file it lists with the n-th entry here. The
-                    // array holds at most 5000 entries, and demFile is reset only when Rename is
-                    // pressed.
+                    // Records the original full path of every file in name order. Undo pairs the
+                    // n-th file it lists with the n-th entry here. The array holds at most 5000
+                    // entries, and demFile is reset only when Rename is pressed.
                     this.copyFile[demFile++] = s;
                     string s1 = Path.GetFileNameWithoutExtension(s);
 
@@ -391,13 +391,13 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Walks only the top-level files of the folder, not subfolders. It moves the n-th file
-        /// back to the n-th path recorded during the last rename, so it relies on the listing order
-        /// matching the one recorded then. A file whose path already matches is skipped but still
-        /// uses up its slot.
+        /// back to the n-th path recorded during the last rename; both listings are sorted by name.
+        /// A file whose path already matches is skipped but still uses up its slot.
         /// </summary>
         public void Undo(string _dauvao) 
         {
             string[] var = Directory.GetFiles(_dauvao);
+            Array.Sort(var, StringComparer.OrdinalIgnoreCase);
 
             foreach (string s in var)
             {
