@@ -382,6 +382,7 @@ namespace RenameFile
                 }
                 //-------------------------------------------------------
                 string[] mangThuMuc = Directory.GetDirectories(_dauVao);
+                Array.Sort(mangThuMuc, StringComparer.OrdinalIgnoreCase);
                 stt = 0;
                 foreach (string s in mangThuMuc)
                 {
@@ -401,6 +402,8 @@ namespace RenameFile
                     ten_Folder = Path.GetFileName(cha);
                     // Thực hiện thay đổi thành tên mới
                     ten_Folder = biendoichuoi(ten_Folder);
+                    // The recursion sets stt, SoChuSo and i for its own folder; they are given back below.
+                    int sttCha = stt, soChuSoCha = SoChuSo, iCha = i;
                     if (!_xemTruoc)
                     {
                         try
@@ -425,6 +428,7 @@ namespace RenameFile
                         //---- Đệ quy folder con -- 
                         if (checksubfoder.Checked) Renamefile(cha.Substring(0, vitri) + ten + "\\");
                     }
+                    stt = sttCha; SoChuSo = soChuSoCha; i = iCha;
                     i++;
                 }
             }
@@ -486,6 +490,8 @@ namespace RenameFile
             {
                 String[] a = Directory.GetFiles(_dauVao);
                 String[] b = Directory.GetDirectories(_dauVao);
+                Array.Sort(a, StringComparer.OrdinalIgnoreCase);
+                Array.Sort(b, StringComparer.OrdinalIgnoreCase);
                 foreach (string s in a)
                 {
                     try
@@ -1115,6 +1121,7 @@ namespace RenameFile
             try
             {
                 string[] dl = Directory.GetFiles(dauvao);
+                Array.Sort(dl, StringComparer.OrdinalIgnoreCase);
                 tongSofile = tongSofile + dl.Length;
                 foreach (string s in dl)
                 {
@@ -1123,6 +1130,7 @@ namespace RenameFile
                 if (checksubfoder.Checked)
                 {
                     string[] dl2 = Directory.GetDirectories(dauvao);
+                    Array.Sort(dl2, StringComparer.OrdinalIgnoreCase);
                     foreach (string s in dl2)
                     {
                         listBoxTencu.Items.Add(Path.GetFileName(s));

@@ -38,14 +38,15 @@ namespace RenameFile.Tests
         [Fact]
         public void R2_XemThu_ListsNewNamesAndLeavesDiskAlone()
         {
-            string thuMuc = Giup.ThuMucTam("b.txt", "a.txt");
+            string thuMuc = Giup.ThuMucTam("e.txt", "B.txt", "d.txt", "a.txt", "C.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
             {
                 Giup.Chon(form, "raupper");
                 Giup.Bam(form, "buttonXemThu_Click");
 
-                Assert.Equal(new[] { "A", "B" }, Dong(form, "listBoxTenmoi"));
-                Assert.Equal(new[] { "a.txt", "b.txt" }, Giup.Ten(thuMuc));
+                Assert.Equal(new[] { "a.txt", "B.txt", "C.txt", "d.txt", "e.txt" }, Dong(form, "listBoxTencu"));
+                Assert.Equal(new[] { "A", "B", "C", "D", "E" }, Dong(form, "listBoxTenmoi"));
+                Assert.Equal(new[] { "B.txt", "C.txt", "a.txt", "d.txt", "e.txt" }, Giup.Ten(thuMuc));
             }
         }
 
@@ -60,6 +61,16 @@ namespace RenameFile.Tests
 
                 Assert.Equal(new[] { "B C.txt", "BAI HAT.txt" }, Dong(form, "listBoxTenmoi"));
                 Assert.Equal(new[] { "B C.txt", "BAI HAT.txt" }, Giup.Ten(thuMuc));
+            }
+
+            // Mỗi thư mục con có số riêng, file bên trong đánh số lại từ 0
+            string cay = Giup.ThuMucTam("Zed/inner.txt", "Beta/", "Alpha/second.txt", "Alpha/first.txt");
+            using (FormMain form = Giup.Mo<FormMain>(cay))
+            {
+                Giup.Chon(form, "radioSttDau|checksubfoder");
+                form.Renamefile(cay);
+
+                Assert.Equal(new[] { "0_Alpha", "0_Alpha/0_first.txt", "0_Alpha/1_second.txt", "1_Beta", "2_Zed", "2_Zed/0_inner.txt" }, Giup.Ten(cay));
             }
         }
 
