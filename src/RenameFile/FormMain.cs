@@ -168,9 +168,9 @@ namespace RenameFile
         public string OneSupper(string s)
         {
             s = s.ToLower();
-            string tam = s.Substring(0, 1);
             try
             {
+                string tam = s.Substring(0, 1);
                 s = tam.ToUpper() + s.Substring(1, s.Length - 1);
 
             }
@@ -425,6 +425,7 @@ namespace RenameFile
                     }
                     else
                     {
+                        listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(ten_Folder); }));
                         //---- Đệ quy folder con -- 
                         if (checksubfoder.Checked) Renamefile(cha.Substring(0, vitri) + ten + "\\");
                     }
@@ -606,8 +607,9 @@ namespace RenameFile
                                  listBoxTenmoi.Items.Add(tenfile + "    <==>    " + tenfile2);
                                  listBoxTenmoi.Items.Add("Vì trùng mã MD5 " + md51);
                              }));
-                        Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(tenfile, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+                        Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(tenfile2, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                         xoa(j);
+                        j--;
                     }
                     else
                     {
@@ -620,8 +622,9 @@ namespace RenameFile
                                     listBoxTenmoi.Items.Add(tenfile + "    <=>    " + tenfile2);
 
                                 }));
-                                Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(tenfile, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+                                Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(tenfile2, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                                 xoa(j);
+                                j--;
                             }
                         }
                     }

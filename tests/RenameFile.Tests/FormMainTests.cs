@@ -48,6 +48,18 @@ namespace RenameFile.Tests
                 Assert.Equal(new[] { "A", "B", "C", "D", "E" }, Dong(form, "listBoxTenmoi"));
                 Assert.Equal(new[] { "B.txt", "C.txt", "a.txt", "d.txt", "e.txt" }, Giup.Ten(thuMuc));
             }
+
+            // Thư mục con: tên mới của thư mục đứng cùng hàng với tên cũ
+            string cay = Giup.ThuMucTam("a.txt", "B.txt", "Alpha/first.txt", "Zed/inner.txt");
+            using (FormMain form = Giup.Mo<FormMain>(cay))
+            {
+                Giup.Chon(form, "radioSttDau|checksubfoder");
+                Giup.Bam(form, "buttonXemThu_Click");
+
+                Assert.Equal(new[] { "a.txt", "B.txt", "Alpha", "first.txt", "Zed", "inner.txt" }, Dong(form, "listBoxTencu"));
+                Assert.Equal(new[] { "0_a", "1_B", "0_Alpha", "0_first", "1_Zed", "0_inner" }, Dong(form, "listBoxTenmoi"));
+                Assert.Equal(new[] { "Alpha", "Alpha/first.txt", "B.txt", "Zed", "Zed/inner.txt", "a.txt" }, Giup.Ten(cay));
+            }
         }
 
         [Fact]
@@ -137,10 +149,12 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R8_TimFileTrung_DeletesOneOfTwoEqualFiles()
+        public void R8_TimFileTrung_KeepsOneOfFourEqualFiles()
         {
             string thuMuc = Giup.ThuMucTam("c.txt");
             File.WriteAllText(Path.Combine(thuMuc, "a.txt"), "x");
+            File.WriteAllText(Path.Combine(thuMuc, "d.txt"), "x");
+            File.WriteAllText(Path.Combine(thuMuc, "e.txt"), "x");
             Directory.CreateDirectory(Path.Combine(thuMuc, "con"));
             File.WriteAllText(Path.Combine(thuMuc, "con", "b.txt"), "x");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
@@ -150,7 +164,7 @@ namespace RenameFile.Tests
 
                 Assert.Equal(3, Giup.Ten(thuMuc).Length);
                 Assert.Contains("c.txt", Giup.Ten(thuMuc));
-                Assert.Contains(Dong(form, "listBoxTenmoi"), d => d.StartsWith("Vì trùng mã MD5 "));
+                Assert.Equal(3, Dong(form, "listBoxTenmoi").Count(d => d.StartsWith("Vì trùng mã MD5 ")));
             }
         }
 

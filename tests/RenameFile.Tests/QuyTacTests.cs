@@ -86,6 +86,7 @@ namespace RenameFile.Tests
             {
                 Assert.Null(FormMain.ToFirstUpper(null));
                 Assert.Equal("A", form.OneSupper("a"));
+                Assert.Equal("", form.OneSupper(""));
                 Assert.Equal("Đẹp Trai", form.PhucHoiKhoangTrang("ĐẹpTrai"));
             }
         }
