@@ -23,6 +23,7 @@ namespace RenameFile
         public bool trungten = false;
         public bool _xemTruoc = false;
         private string[] copyFile = new string[5000];
+        private string[] copyFileMoi = new string[5000];
         private int demFile = 0;
         private int demFile2 = 0;
         private int i = 0;
@@ -280,7 +281,7 @@ namespace RenameFile
             if (raBoTen.Checked)
             {
                 // Uses counter i rather than stt, so this numbering starts at 1, not 0. Renamefile
-                // resets i and also advances it once per subfolder.
+                // resets i for each folder, so its files and then its subfolders run 1, 2, 3.
                 a = (i + 1).ToString("D" + SoChuSo);
                 i++;
             }
@@ -337,8 +338,13 @@ namespace RenameFile
                 {
 
                     progressBar1.Invoke(new MethodInvoker(delegate() { progressBar1.PerformStep(); }));
-                    // Records the original path in visit order. Undo pairs this array by position
-                    // with a fresh listing, sorted by name in the same way.
+                    // Records the original path in visit order, and in copyFileMoi the path it is
+                    // given. Undo finds each file by that new path. Both arrays grow when full.
+                    if (demFile == copyFile.Length)
+                    {
+                        Array.Resize(ref copyFile, demFile * 2);
+                        Array.Resize(ref copyFileMoi, demFile * 2);
+                    }
                     copyFile[demFile++] = s;
                     string tempfilename = Path.GetFileNameWithoutExtension(s);
                     string tam = Path.GetFileNameWithoutExtension(s);
@@ -350,16 +356,18 @@ namespace RenameFile
                     // text replaces it, with a dot added.
                     if (txtDuoi.Text.Trim() == "") tenmoi = dirname + "\\" + tam + Path.GetExtension(s);
                     else tenmoi = dirname + "\\" + tam + "." + txtDuoi.Text;
+                    copyFileMoi[demFile - 1] = tenmoi;
                     if (s != tenmoi && !_xemTruoc)
                     {
                         try
                         {
                             // A failed move, for example when the target name exists, is
-                            // swallowed. The new name is still listed below.
+                            // skipped, and the file is not listed as renamed.
                             File.Move(s, tenmoi);
                         }
                         catch
                         {
+                            continue;
                         }
                         if (txtDuoi.Text.Trim() == "")
                         {
@@ -430,7 +438,8 @@ namespace RenameFile
                         if (checksubfoder.Checked) Renamefile(cha.Substring(0, vitri) + ten + "\\");
                     }
                     stt = sttCha; SoChuSo = soChuSoCha; i = iCha;
-                    i++;
+                    // Numbering by name has already advanced i for this folder.
+                    if (!raBoTen.Checked) i++;
                 }
             }
             catch
@@ -447,7 +456,7 @@ namespace RenameFile
         /// </summary>
         public string GetMD5HashFromFile(string fileName)
         {
-            FileStream file = new FileStream(fileName, FileMode.Open);
+            FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             MD5 md5 = new MD5CryptoServiceProvider();
             byte[] retVal = md5.ComputeHash(file);
             file.Close();
@@ -475,7 +484,7 @@ namespace RenameFile
                     progressBar1.Invoke(new MethodInvoker(delegate() { progressBar1.PerformStep(); }));
                 }
 
-                foreach (string s in b)
+                if (checksubfoder.Checked) foreach (string s in b)
                 {
                     laydanhsachfile(s);
                 }
@@ -634,9 +643,9 @@ namespace RenameFile
             }
         }
         /// <summary>
-        /// Moves each file currently in the folder back to the path recorded at the same position
-        /// in copyFile. demFile2 must be 0 before calling. Only the top folder is walked, which is
-        /// why the Undo button is hidden while subfolders are included.
+        /// Moves each file currently in the folder that the last rename gave its name back to the
+        /// path recorded for it in copyFile. Only the top folder is walked, which is why the Undo
+        /// button is hidden while subfolders are included.
         /// </summary>
         public void Undo(string _dauvao)
         {
@@ -646,9 +655,10 @@ namespace RenameFile
             {
                 try
                 {
-                    // A file whose current path already equals the recorded one is left alone but
-                    // still advances the position.
-                    if (s != copyFile[demFile2])
+                    // The file is looked up by its path written the way Renamefile wrote it. A
+                    // file whose current path already equals the recorded one is left alone.
+                    demFile2 = Array.IndexOf(copyFileMoi, Path.GetDirectoryName(s) + "\\" + Path.GetFileName(s));
+                    if (demFile2 != -1 && s != copyFile[demFile2])
                     {
                         try
                         {
@@ -901,10 +911,10 @@ namespace RenameFile
                     string tenmoi = Path.GetDirectoryName(filename) + "\\" + a_temp + Path.GetExtension(filename);
                     string thuMucGoc = Path.GetDirectoryName(Path.GetFullPath(filename));
                     string thuMucMoi = Path.GetDirectoryName(Path.GetFullPath(tenmoi));
-                    // The rename happens only when the title differs from the current name and the
-                    // new path stays in the same folder, compared without case. A title containing
-                    // path separators is therefore never used to move the file elsewhere.
-                    if (tenfile_tenfile != a_temp && string.Equals(thuMucGoc, thuMucMoi, StringComparison.OrdinalIgnoreCase))
+                    // The rename happens only when the title is not empty, differs from the current
+                    // name and the new path stays in the same folder, compared without case. A title
+                    // containing path separators is therefore never used to move the file elsewhere.
+                    if (!string.IsNullOrEmpty(a_temp) && tenfile_tenfile != a_temp && string.Equals(thuMucGoc, thuMucMoi, StringComparison.OrdinalIgnoreCase))
                     {
                         try
                         {
@@ -946,10 +956,10 @@ namespace RenameFile
         {
             string thumuc2 = "";
 
-            string[] temp1 = new string[5000];
+            string[] temp1 = new string[mangtenfile2.Length];
             int dem1 = 0;
             int dem2 = 0;
-            string[] temp2 = new string[5000];
+            string[] temp2 = new string[mangtenfile.Length];
 
             //=======================================
             FolderBrowserDialog WhatPath = new FolderBrowserDialog();
@@ -1228,7 +1238,12 @@ namespace RenameFile
         {
             try
             {
-                // Undo reads copyFile from position 0.
+                // Nothing recorded means no rename yet.
+                if (copyFile[0] == null)
+                {
+                    MessageBox.Show("Phải rename trước khi undo!");
+                    return;
+                }
                 demFile2 = 0;
                 this.listBoxTenmoi.Items.Clear();
                 Undo(txtDauVao.Text);

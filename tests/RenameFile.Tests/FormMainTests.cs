@@ -47,6 +47,10 @@ namespace RenameFile.Tests
                 Assert.Equal(new[] { "a.txt", "B.txt", "C.txt", "d.txt", "e.txt" }, Dong(form, "listBoxTencu"));
                 Assert.Equal(new[] { "A", "B", "C", "D", "E" }, Dong(form, "listBoxTenmoi"));
                 Assert.Equal(new[] { "B.txt", "C.txt", "a.txt", "d.txt", "e.txt" }, Giup.Ten(thuMuc));
+
+                // Xem thử nhiều lần (hơn 5000 tên tất cả) vẫn đủ mọi tên
+                for (int k = 0; k < 1000; k++) Giup.Bam(form, "buttonXemThu_Click");
+                Assert.Equal(new[] { "A", "B", "C", "D", "E" }, Dong(form, "listBoxTenmoi"));
             }
 
             // Thư mục con: tên mới của thư mục đứng cùng hàng với tên cũ
@@ -99,6 +103,17 @@ namespace RenameFile.Tests
 
                 Assert.Equal(ten.OrderBy(x => x), Dong(form, "listBoxTenmoi"));
                 foreach (string t in ten) Assert.Equal(t, File.ReadAllText(Path.Combine(thuMuc, t)));
+            }
+
+            // Tên mới đổi thứ tự: ab -> b, ba -> a
+            string thuMuc2 = Giup.ThuMucTam("ab.txt", "ba.txt");
+            using (FormMain form = Giup.Mo<FormMain>(thuMuc2))
+            {
+                Giup.Chon(form, "txtKytu=1|radioCuoi");
+                form.Renamefile(thuMuc2);
+                Giup.Bam(form, "btUndo_Click");
+
+                foreach (string t in new[] { "ab.txt", "ba.txt" }) Assert.Equal(t, File.ReadAllText(Path.Combine(thuMuc2, t)));
             }
         }
 
@@ -159,12 +174,25 @@ namespace RenameFile.Tests
             File.WriteAllText(Path.Combine(thuMuc, "con", "b.txt"), "x");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
             {
+                Giup.Chon(form, "checksubfoder");
                 form.laydanhsachfile(thuMuc);
                 form.timfiletrung();
 
                 Assert.Equal(3, Giup.Ten(thuMuc).Length);
                 Assert.Contains("c.txt", Giup.Ten(thuMuc));
                 Assert.Equal(3, Dong(form, "listBoxTenmoi").Count(d => d.StartsWith("Vì trùng mã MD5 ")));
+            }
+
+            // Không bao gồm thư mục con: file trong thư mục con không bị xét
+            string cay = Giup.ThuMucTam("con/");
+            File.WriteAllText(Path.Combine(cay, "a.txt"), "x");
+            File.WriteAllText(Path.Combine(cay, "con", "b.txt"), "x");
+            using (FormMain form = Giup.Mo<FormMain>(cay))
+            {
+                form.laydanhsachfile(cay);
+                form.timfiletrung();
+
+                Assert.Equal(new[] { "a.txt", "con", "con/b.txt" }, Giup.Ten(cay));
             }
         }
 
@@ -202,11 +230,12 @@ namespace RenameFile.Tests
         {
             string thuMuc = Giup.ThuMucTam("note.txt");
             Giup.Mp3(Path.Combine(thuMuc, "song.mp3"), "Title One", "Artist A", "Album X");
+            Giup.Mp3(Path.Combine(thuMuc, "untitled.mp3"), "", "Artist A", "Album X");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
             {
                 form.copyTitleSangTenfile(thuMuc);
 
-                Assert.Equal(new[] { "Title One.mp3", "note.txt" }, Giup.Ten(thuMuc));
+                Assert.Equal(new[] { "Title One.mp3", "note.txt", "untitled.mp3" }, Giup.Ten(thuMuc));
                 Assert.Equal(new[] { "Title One.mp3" }, Dong(form, "listBoxTenmoi"));
             }
         }
@@ -252,6 +281,8 @@ namespace RenameFile.Tests
             string thuMuc = Giup.ThuMucTam("a.txt", "con/b.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
             using (MD5 md5 = MD5.Create())
+            // Một chương trình khác đang mở a.txt, chỉ cho đọc chung
+            using (new FileStream(Path.Combine(thuMuc, "a.txt"), FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 Giup.Chon(form, "checksubfoder");
                 form.checkmaMd5hangloat(thuMuc);

@@ -126,6 +126,7 @@ namespace RenameFile.Tests
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
             {
                 form.trungten = trungTen;
+                Giup.Chon(form, "checksubfoder");
                 form.laydanhsachfile(thuMuc);
                 form.timfiletrung();
                 Assert.Equal(conLai, Directory.GetFiles(thuMuc, "*", SearchOption.AllDirectories).Length);
