@@ -62,6 +62,7 @@ namespace WindowsFormsApplication1
         public bool _xemTruoc = false;
 
         private string[] copyFile = new string[5000];
+        private string[] copyFileMoi = new string[5000];
         private int demFile = 0;
         private int demFile2 = 0;
         private int i = 0;
@@ -132,9 +133,9 @@ namespace WindowsFormsApplication1
         public string OneSupper(string s)
         {
             s = s.ToLower();
-            string t = s.Substring(0, 1);
             try
             {
+                string t = s.Substring(0, 1);
                 s = t.ToUpper() + s.Substring(1, s.Length - 1);
             }
             catch (Exception error)
@@ -296,9 +297,14 @@ namespace WindowsFormsApplication1
                 Array.Sort(var, StringComparer.OrdinalIgnoreCase);
                 foreach (string s in var)
                 {
-                    // Records the original full path of every file in name order. Undo pairs the
-                    // n-th file it lists with the n-th entry here. The array holds at most 5000
-                    // entries, and demFile is reset only when Rename is pressed.
+                    // Records the original full path of every file in name order, and in
+                    // copyFileMoi the path it is given. Undo finds each file by that new path. Both
+                    // arrays grow when full, and demFile is reset only when Rename is pressed.
+                    if (demFile == copyFile.Length)
+                    {
+                        Array.Resize(ref copyFile, demFile * 2);
+                        Array.Resize(ref copyFileMoi, demFile * 2);
+                    }
                     this.copyFile[demFile++] = s;
                     string s1 = Path.GetFileNameWithoutExtension(s);
 
@@ -306,6 +312,7 @@ namespace WindowsFormsApplication1
                     string tenMoi = Path.GetFileNameWithoutExtension(s);
                     tenMoi = biendoichuoi(tenMoi);
                     string newName = Path.GetDirectoryName(s) + "\\" + tenMoi + Path.GetExtension(s);
+                    copyFileMoi[demFile - 1] = newName;
                     // A file is moved only when its name actually changes and this is not a
                     // preview. A failed move is listed, and the "old =>> new" line is still added
                     // after it.
@@ -338,6 +345,8 @@ namespace WindowsFormsApplication1
                     string childFile = Path.GetFileName(vs);
                     
                     childFile = biendoichuoi(childFile);
+                    // The recursion resets i for its own folder; it is given back below.
+                    int iCha = i;
                     if (!_xemTruoc)
                     {
                         try
@@ -374,8 +383,10 @@ namespace WindowsFormsApplication1
                             this.LoaiBoDau(vs.Substring(0, f) + name + "\\");
                         }
                     }
+                    i = iCha;
                     // Cập nhật biến i cho rename theo thứ tự 1,2,3,...
-                    i++;
+                    // Numbering by name has already advanced i for this folder.
+                    if (!this.raBoTen.Checked) i++;
                 }
             }
             catch (Exception exception3)
@@ -390,9 +401,9 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Walks only the top-level files of the folder, not subfolders. It moves the n-th file
-        /// back to the n-th path recorded during the last rename; both listings are sorted by name.
-        /// A file whose path already matches is skipped but still uses up its slot.
+        /// Walks only the top-level files of the folder, not subfolders. It moves each file that
+        /// the last rename gave its name back to the path recorded for it then. A file whose path
+        /// already matches is skipped.
         /// </summary>
         public void Undo(string _dauvao) 
         {
@@ -403,7 +414,9 @@ namespace WindowsFormsApplication1
             {
                 try
                 {
-                    if (s != copyFile[demFile2])
+                    // The file is looked up by its path written the way LoaiBoDau wrote it.
+                    demFile2 = Array.IndexOf(copyFileMoi, Path.GetDirectoryName(s) + "\\" + Path.GetFileName(s));
+                    if (demFile2 != -1 && s != copyFile[demFile2])
                     {                            
                         try
                         {
@@ -614,7 +627,12 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                // The undo index has to start at the first recorded path on each press.
+                // Nothing recorded means no rename yet.
+                if (copyFile[0] == null)
+                {
+                    MessageBox.Show("Phải rename trước khi undo!");
+                    return;
+                }
                 demFile2 = 0; // Đặt lại bộ đếm khi bấm nút undo
                 this.thongBao.Items.Clear(); // xóa thông báo trước khi hiện ra     
                 this.Undo(this.txtDauVao.Text);

@@ -54,6 +54,16 @@ namespace RenameFile.Tests
                 Assert.Equal(new[] { "a.txt=>>A.txt", "con =>> CON", "HOÀN THÀNH" }, ThongBao(form));
                 Assert.Equal(new[] { "A.txt", "CON" }, Giup.Ten(thuMuc));
             }
+
+            // Đánh số gồm thư mục con: các thư mục nối tiếp số của file
+            string cay = Giup.ThuMucTam("a.txt", "X/", "Y/");
+            using (FormMainCu form = Giup.Mo<FormMainCu>(cay))
+            {
+                Giup.Chon(form, "raBoTen|checksubfoder");
+                form.LoaiBoDau(cay);
+
+                Assert.Equal(new[] { "1.txt", "2", "3" }, Giup.Ten(cay));
+            }
         }
 
         [Fact]
@@ -68,6 +78,18 @@ namespace RenameFile.Tests
                 Giup.Bam(form, "btUndo_Click");
 
                 foreach (string t in ten) Assert.Equal(t, File.ReadAllText(Path.Combine(thuMuc, t)));
+            }
+
+            // Đánh số đổi thứ tự tên: 1, 10, 11, 2, ...
+            string[] muoiMot = "abcdefghijk".Select(c => c + ".txt").ToArray();
+            string thuMuc2 = Giup.ThuMucTam(muoiMot);
+            using (FormMainCu form = Giup.Mo<FormMainCu>(thuMuc2))
+            {
+                Giup.Chon(form, "raBoTen");
+                form.LoaiBoDau(thuMuc2);
+                Giup.Bam(form, "btUndo_Click");
+
+                foreach (string t in muoiMot) Assert.Equal(t, File.ReadAllText(Path.Combine(thuMuc2, t)));
             }
         }
 

@@ -46,6 +46,7 @@ namespace RenameFile.Tests
         [InlineData("", "  a b  ", "a b")]
         [InlineData("checkBoDau", "Đẹp", "Dep")]
         [InlineData("raChuDau", "MY Song", "My song")]
+        [InlineData("raChuDau", "", "")]
         [InlineData("raVietHoa", "hello   wORLD", "Hello World")]
         [InlineData("raupper", "abc", "ABC")]
         [InlineData("raVietThuong", "AbC", "abc")]
