@@ -269,13 +269,13 @@ namespace RenameFile
                 // Cuts at the first occurrence of the first character typed. When that character
                 // is absent, IndexOf gives -1, Substring throws, and the catch leaves the name
                 // unchanged.
-                if (txtcatbo.Text.ToString() != "") a = a.Substring(0, a.IndexOf(c[0]));
+                if (txtcatbo.Text != "") a = a.Substring(0, a.IndexOf(c[0]));
             }
             catch
             {
             }
             // Thay thế
-            if (txtThayThe.Text != "") a = thaythe(a, txtThayThe.Text.ToString(), txtBang.Text.ToString());
+            if (txtThayThe.Text != "") a = thaythe(a, txtThayThe.Text, txtBang.Text);
 
             // Bỏ toàn bộ tên cũ thay bằng số
             if (raBoTen.Checked)
@@ -292,14 +292,14 @@ namespace RenameFile
                 {
                     // Keeps the first N characters. A non-numeric box, or N larger than the name,
                     // throws and is swallowed, which leaves the name as it was.
-                    a = a.Substring(0, int.Parse(txtKytu.Text.ToString().Trim()));
+                    a = a.Substring(0, int.Parse(txtKytu.Text.Trim()));
 
                 }
                 else
                 {
                     // Keeps the last N characters. With "abcdef" and N = 2 the start is 6 - 2 = 4,
                     // giving "ef".
-                    a = a.Substring(a.Length - int.Parse(txtKytu.Text.ToString().Trim()), int.Parse(txtKytu.Text.ToString().Trim()));
+                    a = a.Substring(a.Length - int.Parse(txtKytu.Text.Trim()), int.Parse(txtKytu.Text.Trim()));
                 }
             }
             catch
@@ -308,11 +308,11 @@ namespace RenameFile
             // Thêm từ mới
             if (radioVaoDau.Checked)
             {
-                if (txtThemTu.Text.Trim() != "") a = txtThemTu.Text.ToString() + a;
+                if (txtThemTu.Text.Trim() != "") a = txtThemTu.Text + a;
             }
             else
             {
-                if (txtThemTu.Text.Trim() != "") a = a + txtThemTu.Text.ToString();
+                if (txtThemTu.Text.Trim() != "") a = a + txtThemTu.Text;
             }
             if (checktrim.Checked) a = a.Trim();
             return a;
@@ -346,7 +346,6 @@ namespace RenameFile
                         Array.Resize(ref copyFileMoi, demFile * 2);
                     }
                     copyFile[demFile++] = s;
-                    string tempfilename = Path.GetFileNameWithoutExtension(s);
                     string tam = Path.GetFileNameWithoutExtension(s);
                     tam = biendoichuoi(tam);
                     // Lấy đường dẫn thư mục
@@ -396,18 +395,16 @@ namespace RenameFile
                 {
                     string ten_Folder;
                     // Tạo biến để đổi tên thư mục 
-                    string cha;
                     string ten;
                     int vitri;
-                    cha = s;
                     // Loại bỏ đường dẫn thư mục cha
-                    ten = Path.GetFileName(cha);
+                    ten = Path.GetFileName(s);
                     // vitri is the length of the parent path including its trailing separator.
-                    // cha.Substring(0, vitri) is therefore the parent folder.
-                    vitri = cha.Length - ten.Length;
+                    // s.Substring(0, vitri) is therefore the parent folder.
+                    vitri = s.Length - ten.Length;
 
                     // Lấy tên folder hiện tại
-                    ten_Folder = Path.GetFileName(cha);
+                    ten_Folder = Path.GetFileName(s);
                     // Thực hiện thay đổi thành tên mới
                     ten_Folder = biendoichuoi(ten_Folder);
                     // The recursion sets stt, SoChuSo and i for its own folder; they are given back below.
@@ -420,12 +417,12 @@ namespace RenameFile
                             // onto the final name. Windows compares names without case, so a
                             // rename that only changes capitals would otherwise be treated as a
                             // move onto itself.
-                            Directory.Move(cha + "\\", cha.Substring(0, vitri) + ten_Folder + i + "\\");
-                            Directory.Move(cha.Substring(0, vitri) + ten_Folder + i + "\\", cha.Substring(0, vitri) + ten_Folder + "\\");
+                            Directory.Move(s + "\\", s.Substring(0, vitri) + ten_Folder + i + "\\");
+                            Directory.Move(s.Substring(0, vitri) + ten_Folder + i + "\\", s.Substring(0, vitri) + ten_Folder + "\\");
                             // Nếu thay đổi xong rồi thì ghi lại tên mới lên listbox
                             listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(ten_Folder); }));
                             //---- Đệ quy folder con -- 
-                            if (checksubfoder.Checked) Renamefile(cha.Substring(0, vitri) + ten_Folder + "\\");
+                            if (checksubfoder.Checked) Renamefile(s.Substring(0, vitri) + ten_Folder + "\\");
                         }
                         catch
                         {
@@ -435,7 +432,7 @@ namespace RenameFile
                     {
                         listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(ten_Folder); }));
                         //---- Đệ quy folder con -- 
-                        if (checksubfoder.Checked) Renamefile(cha.Substring(0, vitri) + ten + "\\");
+                        if (checksubfoder.Checked) Renamefile(s.Substring(0, vitri) + ten + "\\");
                     }
                     stt = sttCha; SoChuSo = soChuSoCha; i = iCha;
                     // Numbering by name has already advanced i for this folder.
@@ -791,7 +788,7 @@ namespace RenameFile
         }
 
         /// <summary>
-        /// Inserts a space before each ASCII capital A to Z (codes 65 to 90), then trims the
+        /// Inserts a space before each ASCII capital A to Z, then trims the
         /// leading one, so "MySongTitle" becomes "My Song Title". Accented capitals such as "Đ" do
         /// not start a new word.
         /// </summary>
@@ -801,7 +798,7 @@ namespace RenameFile
             for (int i = 0; i < s.Length; i++)
             {
 
-                if (Convert.ToInt32(s[i]) >= 65 && Convert.ToInt32(s[i]) <= 90)
+                if (s[i] >= 'A' && s[i] <= 'Z')
 
                     token = token + " " + s[i];
                 else
@@ -885,9 +882,8 @@ namespace RenameFile
                 String[] c = Directory.GetDirectories(dauvao);
                 foreach (String s in c)
                 {
-                    string thumucconcon = s;
-                    listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(Path.GetFileName(thumucconcon)); }));                  
-                    copytenfilevaotitle(thumucconcon);
+                    listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(Path.GetFileName(s)); }));                  
+                    copytenfilevaotitle(s);
                 }
             }
         }
@@ -940,9 +936,8 @@ namespace RenameFile
                 String[] c = Directory.GetDirectories(dauvao);
                 foreach (String s in c)
                 {
-                    string thumucconcon = s;
-                    listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(Path.GetFileName(thumucconcon)); }));
-                    copyTitleSangTenfile(thumucconcon);
+                    listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(Path.GetFileName(s)); }));
+                    copyTitleSangTenfile(s);
                 }
             }
         }
@@ -967,7 +962,7 @@ namespace RenameFile
             WhatPath.Description = "Mời bạn chọn một thư mục để so sánh với thư mục: " + txtDauVao.Text;
             if (WhatPath.ShowDialog() == DialogResult.OK)
             {
-                thumuc2 = WhatPath.SelectedPath.ToString();
+                thumuc2 = WhatPath.SelectedPath;
                 //==========================================            
                 laydanhsachfile3(txtDauVao.Text);
                 laydanhsachfile2(thumuc2);
@@ -1209,7 +1204,7 @@ namespace RenameFile
             }
             if (WhatPath.ShowDialog() == DialogResult.OK)
             {
-                txtDauVao.Text = WhatPath.SelectedPath.ToString();
+                txtDauVao.Text = WhatPath.SelectedPath;
                 RenameFile.Properties.Settings.Default.defaultChasePath = WhatPath.SelectedPath;
                 RenameFile.Properties.Settings.Default.Save();
             }
@@ -1223,7 +1218,7 @@ namespace RenameFile
                 // before the reset would leave preview mode on.
                 _xemTruoc = true;
                 this.listBoxTenmoi.Items.Clear();
-                Renamefile(txtDauVao.Text.ToString());
+                Renamefile(txtDauVao.Text);
                 _xemTruoc = false;
             }
             catch (Exception loi)
