@@ -218,7 +218,7 @@ namespace WindowsFormsApplication1
             // Tùy chọn Phục hồi khoảng trắng
             if (this.raPhucHoiKhoangTrang.Checked)
             {
-                // Puts a space before every ASCII capital A–Z (codes 65–90). "MyFileName" becomes
+                // Puts a space before every ASCII capital A–Z. "MyFileName" becomes
                 // "My File Name". Accented capitals such as 'Đ' do not start a new word.
                 a = this.PhucHoiKhoangTrang(a);
             }
@@ -230,7 +230,7 @@ namespace WindowsFormsApplication1
                 // IndexOf returns -1, Substring throws, and the name stays as it was.
                 trimSpace = txtcatbo.Text.ToCharArray();
 
-                if (txtcatbo.Text.ToString() != "")
+                if (txtcatbo.Text != "")
                     a = a.Substring(0, a.IndexOf(trimSpace[0]));                
             }
             catch
@@ -240,7 +240,7 @@ namespace WindowsFormsApplication1
             // Replace is case-sensitive and works on the name after the case change above.
             if (this.txtThayThe.Text != "")
             {
-                a = a.Replace(this.txtThayThe.Text.ToString(), this.txtBang.Text.ToString());
+                a = a.Replace(this.txtThayThe.Text, this.txtBang.Text);
             }
 
             if (this.raBoTen.Checked)
@@ -259,11 +259,11 @@ namespace WindowsFormsApplication1
                 // unchanged.
                 if (this.radioDau.Checked)
                 {
-                    a = a.Substring(0, int.Parse(this.txtKytu.Text.ToString().Trim()));
+                    a = a.Substring(0, int.Parse(this.txtKytu.Text.Trim()));
                 }
                 else
                 {
-                    a = a.Substring((a.Length - int.Parse(this.txtKytu.Text.ToString().Trim())), int.Parse(this.txtKytu.Text.ToString().Trim()));
+                    a = a.Substring((a.Length - int.Parse(this.txtKytu.Text.Trim())), int.Parse(this.txtKytu.Text.Trim()));
                 }
             }
             catch
@@ -275,12 +275,12 @@ namespace WindowsFormsApplication1
             {
                 if (this.txtThemTu.Text.Trim() != "")
                 {
-                    a = this.txtThemTu.Text.ToString() + a;
+                    a = this.txtThemTu.Text + a;
                 }
             }
             else if (this.txtThemTu.Text.Trim() != "")
             {
-                a = a + this.txtThemTu.Text.ToString();
+                a = a + this.txtThemTu.Text;
             }
            
             return a;
@@ -293,9 +293,9 @@ namespace WindowsFormsApplication1
             i = 0;
             try
             {
-                string[] var = Directory.GetFiles(_dauVao);
-                Array.Sort(var, StringComparer.OrdinalIgnoreCase);
-                foreach (string s in var)
+                string[] mangTam = Directory.GetFiles(_dauVao);
+                Array.Sort(mangTam, StringComparer.OrdinalIgnoreCase);
+                foreach (string s in mangTam)
                 {
                     // Records the original full path of every file in name order, and in
                     // copyFileMoi the path it is given. Undo finds each file by that new path. Both
@@ -322,9 +322,8 @@ namespace WindowsFormsApplication1
                         { 
                             File.Move(s, newName);
                         }
-                        catch (Exception exception1)
+                        catch (Exception e)
                         {
-                            var e = exception1;
                             thongBao.Items.Add(e);
                         }
                         thongBao.Items.Add(Path.GetFileName(s) + "=>>" + tenMoi + Path.GetExtension(s));
@@ -366,9 +365,8 @@ namespace WindowsFormsApplication1
                                 this.LoaiBoDau(vs.Substring(0, f) + childFile + "\\");
                             }
                         }
-                        catch (Exception exception2)
+                        catch (Exception e)
                         {
-                            var e = exception2;                          
                             thongBao.Items.Add(e);
                         }
                     }
@@ -389,9 +387,8 @@ namespace WindowsFormsApplication1
                     if (!this.raBoTen.Checked) i++;
                 }
             }
-            catch (Exception exception3)
+            catch (Exception e)
             {
-                var e = exception3;
                 // Bắt lỗi khi chưa chọn đường dẫn
                 if (txtDauVao.Text.Trim() == "")
                    MessageBox.Show("Bạn chưa chọn đường dẫn rồi");
@@ -407,10 +404,10 @@ namespace WindowsFormsApplication1
         /// </summary>
         public void Undo(string _dauvao) 
         {
-            string[] var = Directory.GetFiles(_dauvao);
-            Array.Sort(var, StringComparer.OrdinalIgnoreCase);
+            string[] a = Directory.GetFiles(_dauvao);
+            Array.Sort(a, StringComparer.OrdinalIgnoreCase);
 
-            foreach (string s in var)
+            foreach (string s in a)
             {
                 try
                 {
@@ -440,95 +437,95 @@ namespace WindowsFormsApplication1
 
         public void reset()
         {
-            foreach (Control var in Controls)
+            foreach (Control control in Controls)
             {
-                if (var is TextBox)
+                if (control is TextBox)
                 {
-                    ((TextBox)var).Clear();
+                    ((TextBox)control).Clear();
                 }
             }
-            foreach (Control var in this.groupBox1.Controls)
+            foreach (Control control in this.groupBox1.Controls)
             {
-                if (var is TextBox)
+                if (control is TextBox)
                 {
-                    ((TextBox)var).Clear();
+                    ((TextBox)control).Clear();
                 }
             }
-            foreach (Control var in this.groupBox2.Controls)
+            foreach (Control control in this.groupBox2.Controls)
             {
-                if (var is TextBox)
+                if (control is TextBox)
                 {
-                    ((TextBox)var).Clear();
+                    ((TextBox)control).Clear();
                 }
             }
-            foreach (Control var in this.groupBox3.Controls)
+            foreach (Control control in this.groupBox3.Controls)
             {
-                if (var is TextBox)
+                if (control is TextBox)
                 {
-                    ((TextBox)var).Clear();
+                    ((TextBox)control).Clear();
                 }
             }
-            foreach (Control var in this.groupBox4.Controls)
+            foreach (Control control in this.groupBox4.Controls)
             {
-                if (var is TextBox)
+                if (control is TextBox)
                 {
-                    ((TextBox)var).Clear();
+                    ((TextBox)control).Clear();
                 }
             }
-            foreach (Control var in this.groupBox5.Controls)
+            foreach (Control control in this.groupBox5.Controls)
             {
-                if (var is TextBox)
+                if (control is TextBox)
                 {
-                    ((TextBox)var).Clear();
+                    ((TextBox)control).Clear();
                 }
             }
-            foreach (Control var in this.groupBox6.Controls)
+            foreach (Control control in this.groupBox6.Controls)
             {
-                if (var is TextBox)
+                if (control is TextBox)
                 {
-                    ((TextBox)var).Clear();
+                    ((TextBox)control).Clear();
                 }
             }
-            foreach (Control var in this.groupBox1.Controls)
+            foreach (Control control in this.groupBox1.Controls)
             {
-                if (var is RadioButton)
+                if (control is RadioButton)
                 {
-                    ((RadioButton)var).Checked = false;
+                    ((RadioButton)control).Checked = false;
                 }
             }
-            foreach (Control var in this.groupBox2.Controls)
+            foreach (Control control in this.groupBox2.Controls)
             {
-                if (var is RadioButton)
+                if (control is RadioButton)
                 {
-                    ((RadioButton)var).Checked = false;
+                    ((RadioButton)control).Checked = false;
                 }
             }
-            foreach (Control var in this.groupBox3.Controls)
+            foreach (Control control in this.groupBox3.Controls)
             {
-                if (var is RadioButton)
+                if (control is RadioButton)
                 {
-                    ((RadioButton)var).Checked = false;
+                    ((RadioButton)control).Checked = false;
                 }
             }
-            foreach (Control var in this.groupBox4.Controls)
+            foreach (Control control in this.groupBox4.Controls)
             {
-                if (var is RadioButton)
+                if (control is RadioButton)
                 {
-                    ((RadioButton)var).Checked = false;
+                    ((RadioButton)control).Checked = false;
                 }
             }
-            foreach (Control var in this.groupBox5.Controls)
+            foreach (Control control in this.groupBox5.Controls)
             {
-                if (var is RadioButton)
+                if (control is RadioButton)
                 {
-                    ((RadioButton)var).Checked = false;
+                    ((RadioButton)control).Checked = false;
                 }
             }
-            foreach (Control var in this.groupBox6.Controls)
+            foreach (Control control in this.groupBox6.Controls)
             {
-                if (var is RadioButton)
+                if (control is RadioButton)
                 {
-                    ((RadioButton)var).Checked = false;
+                    ((RadioButton)control).Checked = false;
                 }
             }
             this.checksubfoder.Checked = false;
@@ -558,9 +555,9 @@ namespace WindowsFormsApplication1
             string a = "";
             for (int i = 0; i < s.Length; i++)
             {
-                // Only the ASCII range 65–90 counts as a capital here. Leading space from a
+                // Only the ASCII range A–Z counts as a capital here. Leading space from a
                 // capital at position 0 is removed by the Trim below.
-                if (Convert.ToInt32(s[i]) >= 65 && Convert.ToInt32(s[i]) <= 90)
+                if (s[i] >= 'A' && s[i] <= 'Z')
                 {
                     a = a + " " + s[i];
                 }
@@ -598,7 +595,7 @@ namespace WindowsFormsApplication1
             path.ShowNewFolderButton = true;
             if (path.ShowDialog() == DialogResult.OK)
             {
-                this.txtDauVao.Text = path.SelectedPath.ToString();
+                this.txtDauVao.Text = path.SelectedPath;
             }
         }
 
@@ -611,7 +608,7 @@ namespace WindowsFormsApplication1
                 // moves nothing.
                 _xemTruoc = true;
                 this.thongBao.Items.Clear();
-                this.LoaiBoDau(this.txtDauVao.Text.ToString());
+                this.LoaiBoDau(this.txtDauVao.Text);
                 _xemTruoc = false;
             }
             catch (Exception ex)
