@@ -150,7 +150,7 @@ namespace RenameFile
             this.buttonDuongdan.TabIndex = 6;
             this.buttonDuongdan.Text = "&Chọn đường dẫn";
             this.buttonDuongdan.UseVisualStyleBackColor = true;
-            this.buttonDuongdan.Click += new System.EventHandler(this.button1_Click);
+            this.buttonDuongdan.Click += new System.EventHandler(this.buttonDuongdan_Click);
             this.buttonDuongdan.MouseLeave += new System.EventHandler(this.buttonDuongdan_MouseLeave);
             this.buttonDuongdan.MouseHover += new System.EventHandler(this.buttonDuongdan_MouseHover);
             // 
@@ -651,9 +651,9 @@ namespace RenameFile
             this.btphongtokq.TabIndex = 30;
             this.btphongtokq.Text = "P&hóng to kết quả";
             this.btphongtokq.UseVisualStyleBackColor = true;
-            this.btphongtokq.Click += new System.EventHandler(this.button1_Click_1);
-            this.btphongtokq.MouseLeave += new System.EventHandler(this.button1_MouseLeave);
-            this.btphongtokq.MouseHover += new System.EventHandler(this.button1_MouseHover);
+            this.btphongtokq.Click += new System.EventHandler(this.btphongtokq_Click);
+            this.btphongtokq.MouseLeave += new System.EventHandler(this.btphongtokq_MouseLeave);
+            this.btphongtokq.MouseHover += new System.EventHandler(this.btphongtokq_MouseHover);
             // 
             // btrename
             // 
@@ -704,7 +704,7 @@ namespace RenameFile
             this.btTT.Size = new System.Drawing.Size(37, 34);
             this.btTT.TabIndex = 31;
             this.btTT.UseVisualStyleBackColor = true;
-            this.btTT.Click += new System.EventHandler(this.button2_Click);
+            this.btTT.Click += new System.EventHandler(this.btTT_Click);
             // 
             // tabControl1
             // 
@@ -970,7 +970,7 @@ namespace RenameFile
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Tác giả: Trần Văn Mẫu, yahoo: tacgia_mau";
-            this.Load += new System.EventHandler(this.buttonChonDuongDan_Load);
+            this.Load += new System.EventHandler(this.FormMain_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

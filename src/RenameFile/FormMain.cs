@@ -864,9 +864,9 @@ namespace RenameFile
                 {
                     UltraID3 u = new UltraID3();
                     u.Read(s);
-                    string tenfile_tenfile = Path.GetFileNameWithoutExtension(s);
-                    listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(tenfile_tenfile); }));
-                    u.Title = tenfile_tenfile;
+                    string tenfile = Path.GetFileNameWithoutExtension(s);
+                    listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(tenfile); }));
+                    u.Title = tenfile;
                     u.Write();
                 }
                 catch
@@ -900,17 +900,17 @@ namespace RenameFile
                 {
                     UltraID3 u = new UltraID3();
                     u.Read(filename);
-                    string tenfile_tenfile = Path.GetFileNameWithoutExtension(filename);
-                    string a_temp = u.Title;
+                    string tenfile = Path.GetFileNameWithoutExtension(filename);
+                    string title = u.Title;
 
 
-                    string tenmoi = Path.GetDirectoryName(filename) + "\\" + a_temp + Path.GetExtension(filename);
+                    string tenmoi = Path.GetDirectoryName(filename) + "\\" + title + Path.GetExtension(filename);
                     string thuMucGoc = Path.GetDirectoryName(Path.GetFullPath(filename));
                     string thuMucMoi = Path.GetDirectoryName(Path.GetFullPath(tenmoi));
                     // The rename happens only when the title is not empty, differs from the current
                     // name and the new path stays in the same folder, compared without case. A title
                     // containing path separators is therefore never used to move the file elsewhere.
-                    if (!string.IsNullOrEmpty(a_temp) && tenfile_tenfile != a_temp && string.Equals(thuMucGoc, thuMucMoi, StringComparison.OrdinalIgnoreCase))
+                    if (!string.IsNullOrEmpty(title) && tenfile != title && string.Equals(thuMucGoc, thuMucMoi, StringComparison.OrdinalIgnoreCase))
                     {
                         try
                         {
@@ -919,7 +919,7 @@ namespace RenameFile
                         catch
                         {
                         }
-                        listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(a_temp + Path.GetExtension(filename)); }));
+                        listBoxTenmoi.Invoke(new MethodInvoker(delegate() { listBoxTenmoi.Items.Add(title + Path.GetExtension(filename)); }));
 
                     }
                 }
@@ -1175,7 +1175,7 @@ namespace RenameFile
             {
                 // The rename runs on its own thread so the window stays responsive. Only list and
                 // progress updates are marshalled back with Invoke.
-                Thread bbb = new Thread(delegate()
+                Thread a = new Thread(delegate()
                  {
                      Renamefile(txtDauVao.Text);
                      // Mở thư mục
@@ -1189,11 +1189,11 @@ namespace RenameFile
                      }
                      GhiLogFile("RENAME");
                  });
-                bbb.Start();
+                a.Start();
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonDuongdan_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog WhatPath = new FolderBrowserDialog();
             WhatPath.ShowNewFolderButton = true;
@@ -1267,7 +1267,7 @@ namespace RenameFile
         }
 
         //-------------------------
-        private void buttonChonDuongDan_Load(object sender, EventArgs e)
+        private void FormMain_Load(object sender, EventArgs e)
         {
             // Khởi tạo đối tượng của lớp ToolTip.
             ToolTip toolTip = new ToolTip();
@@ -1301,7 +1301,7 @@ namespace RenameFile
             Demsoluongfile(txtDauVao.Text);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btphongtokq_Click(object sender, EventArgs e)
         {
            
                 frmKetQua frm = new frmKetQua(listBoxTenmoi);
@@ -1309,7 +1309,7 @@ namespace RenameFile
        
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btTT_Click(object sender, EventArgs e)
         {
             TacGia tg = new TacGia();
             tg.Show();
@@ -1356,12 +1356,12 @@ namespace RenameFile
             buttonXemThu.BackgroundImage = global::RenameFile.Properties.Resources.Nav_connected_down;
         }
 
-        private void button1_MouseHover(object sender, EventArgs e)
+        private void btphongtokq_MouseHover(object sender, EventArgs e)
         {
             btphongtokq.BackgroundImage = global::RenameFile.Properties.Resources.Nav_connected;
         }
 
-        private void button1_MouseLeave(object sender, EventArgs e)
+        private void btphongtokq_MouseLeave(object sender, EventArgs e)
         {
             btphongtokq.BackgroundImage = global::RenameFile.Properties.Resources.Nav_connected_down;
         }
@@ -1426,11 +1426,11 @@ namespace RenameFile
             progressBar1.Maximum = tongSofile * 10;
             progressBar1.Value = 0;
             listBoxTenmoi.Items.Clear();
-            Thread a = new Thread(MethodA);
+            Thread a = new Thread(ChayXoaChiTiet);
             a.Start();
         }
 
-        private void MethodA()
+        private void ChayXoaChiTiet()
         {
             xoachitiet(txtDauVao.Text);
             progressBar1.Invoke(new MethodInvoker(delegate() {

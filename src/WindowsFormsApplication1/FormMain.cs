@@ -180,7 +180,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         public string biendoichuoi(string a)
         {
-            char[] trimSpace;
+            char[] kyTuCat;
             // Trim khoảng trắng ở đầu và cuối chuỗi
             if (checktrim.Checked) 
                 a = a.Trim();
@@ -228,10 +228,10 @@ namespace WindowsFormsApplication1
                 // Only the first character typed is used. The name is cut just before its first
                 // occurrence: "report_v2" with "_" gives "report". If the character is absent,
                 // IndexOf returns -1, Substring throws, and the name stays as it was.
-                trimSpace = txtcatbo.Text.ToCharArray();
+                kyTuCat = txtcatbo.Text.ToCharArray();
 
                 if (txtcatbo.Text != "")
-                    a = a.Substring(0, a.IndexOf(trimSpace[0]));                
+                    a = a.Substring(0, a.IndexOf(kyTuCat[0]));                
             }
             catch
             {
@@ -306,7 +306,7 @@ namespace WindowsFormsApplication1
                         Array.Resize(ref copyFileMoi, demFile * 2);
                     }
                     this.copyFile[demFile++] = s;
-                    string s1 = Path.GetFileNameWithoutExtension(s);
+                    string tenCu = Path.GetFileNameWithoutExtension(s);
 
                     // Thêm đuôi file vào tên mới
                     string tenMoi = Path.GetFileNameWithoutExtension(s);
@@ -316,7 +316,7 @@ namespace WindowsFormsApplication1
                     // A file is moved only when its name actually changes and this is not a
                     // preview. A failed move is listed, and the "old =>> new" line is still added
                     // after it.
-                    if (s1 != tenMoi && !_xemTruoc)
+                    if (tenCu != tenMoi && !_xemTruoc)
                     {
                         try
                         { 
@@ -331,19 +331,19 @@ namespace WindowsFormsApplication1
                     else
                     {
                         // Preview lists only changed names, and shows them without extension.
-                        if (s1 != tenMoi)
+                        if (tenCu != tenMoi)
                             thongBao.Items.Add(Path.GetFileNameWithoutExtension(s) + "=>>" + tenMoi);
                     }
                 }
                 foreach (string vs in Directory.GetDirectories(_dauVao))
                 {
                     string name = Path.GetFileName(vs);
-                    // f is the length of the parent path including its trailing separator. For
-                    // "C:\a\b", f is 5, so vs.Substring(0, f) gives "C:\a\".
-                    int f = vs.Length - name.Length;
-                    string childFile = Path.GetFileName(vs);
+                    // vitri is the length of the parent path including its trailing separator. For
+                    // "C:\a\b", vitri is 5, so vs.Substring(0, vitri) gives "C:\a\".
+                    int vitri = vs.Length - name.Length;
+                    string tenThuMucMoi = Path.GetFileName(vs);
                     
-                    childFile = biendoichuoi(childFile);
+                    tenThuMucMoi = biendoichuoi(tenThuMucMoi);
                     // The recursion resets i for its own folder; it is given back below.
                     int iCha = i;
                     if (!_xemTruoc)
@@ -354,15 +354,15 @@ namespace WindowsFormsApplication1
                             // case-only folder rename is done in two moves. The folder first moves
                             // to the new name with the counter i appended, then to the final name.
                             // If the name is unchanged, the two moves just go out and back.
-                            Directory.Move(vs + "\\", vs.Substring(0, f) + childFile + i + "\\");
-                            Directory.Move(vs.Substring(0, f) + childFile + i + "\\" , vs.Substring(0, f) + childFile + "\\");
-                            if (name != childFile)
-                                this.thongBao.Items.Add(name + " =>> " + childFile);
+                            Directory.Move(vs + "\\", vs.Substring(0, vitri) + tenThuMucMoi + i + "\\");
+                            Directory.Move(vs.Substring(0, vitri) + tenThuMucMoi + i + "\\" , vs.Substring(0, vitri) + tenThuMucMoi + "\\");
+                            if (name != tenThuMucMoi)
+                                this.thongBao.Items.Add(name + " =>> " + tenThuMucMoi);
                             if (this.checksubfoder.Checked)
                             {
                                 // The rename has already happened here, so the recursion has to
                                 // use the new folder name. The old path no longer exists.
-                                this.LoaiBoDau(vs.Substring(0, f) + childFile + "\\");
+                                this.LoaiBoDau(vs.Substring(0, vitri) + tenThuMucMoi + "\\");
                             }
                         }
                         catch (Exception e)
@@ -372,13 +372,13 @@ namespace WindowsFormsApplication1
                     }
                     else
                     {
-                        if (name != childFile)
-                            this.thongBao.Items.Add(name + " =>> " + childFile);
+                        if (name != tenThuMucMoi)
+                            this.thongBao.Items.Add(name + " =>> " + tenThuMucMoi);
                         if (this.checksubfoder.Checked)
                         {
                             // In preview nothing is moved, so the recursion goes into the folder
                             // under its current name.
-                            this.LoaiBoDau(vs.Substring(0, f) + name + "\\");
+                            this.LoaiBoDau(vs.Substring(0, vitri) + name + "\\");
                         }
                     }
                     i = iCha;
@@ -588,7 +588,7 @@ namespace WindowsFormsApplication1
             }
         } 
 
-        private void button1_Click(object sender, EventArgs e) // Cửa sổ chọn đường dẫn
+        private void buttonDuongdan_Click(object sender, EventArgs e) // Cửa sổ chọn đường dẫn
         {
             FolderBrowserDialog path = new FolderBrowserDialog();
             path.SelectedPath = "c:\\";
@@ -650,7 +650,7 @@ namespace WindowsFormsApplication1
         /// The designer builds the expanded layout, so on load the form switches to the compact one
         /// with advanced options off.
         /// </summary>
-        private void buttonChonDuongDan_Load(object sender, EventArgs e)
+        private void FormMain_Load(object sender, EventArgs e)
         {
             checkNangcao.Checked = false;
             this.groupBox8.Hide();
@@ -679,7 +679,7 @@ namespace WindowsFormsApplication1
             TuyBienGiaoDien();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             // The result window receives this ListBox, so it shows the current list of changes.
             frmKetQua o = new frmKetQua(thongBao);
@@ -858,7 +858,7 @@ namespace WindowsFormsApplication1
             this.buttonDuongdan.UseVisualStyleBackColor = true;
             buttonDuongdan.MouseHover += new EventHandler(buttonDuongdan_MouseHover);
             buttonDuongdan.MouseLeave += new EventHandler(buttonDuongdan_MouseLeave);
-            this.buttonDuongdan.Click += new EventHandler(this.button1_Click);
+            this.buttonDuongdan.Click += new EventHandler(this.buttonDuongdan_Click);
             this.checkBoDau.AutoSize = true;
             this.checkBoDau.Location = new Point(0xc3, 9);
             this.checkBoDau.Name = "checkBoDau";
@@ -1185,7 +1185,7 @@ namespace WindowsFormsApplication1
             this.button1.UseVisualStyleBackColor = true;
             button1.MouseHover += new EventHandler(button1_MouseHover);
             button1.MouseLeave += new EventHandler(button1_MouseLeave);
-            this.button1.Click += new EventHandler(this.button1_Click_1);
+            this.button1.Click += new EventHandler(this.button1_Click);
             this.rename.AllowDrop = true;
             this.rename.AutoSize = true;
             this.rename.BackgroundImageLayout = ImageLayout.Stretch;
@@ -1227,7 +1227,7 @@ namespace WindowsFormsApplication1
             base.Name = "FormMain";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Tác giả: Trần Văn Minh, yahoo: tranvanminh";
-            base.Load += new EventHandler(this.buttonChonDuongDan_Load);
+            base.Load += new EventHandler(this.FormMain_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace RenameFile.Tests
             using (FormMainCu form = Giup.Mo<FormMainCu>(""))
             {
                 using (Giup.TraLoi(thuMuc + "|OK"))
-                    Giup.Bam(form, "button1_Click");
+                    Giup.Bam(form, "buttonDuongdan_Click");
 
                 Assert.Equal(thuMuc, Giup.Lay<TextBox>(form, "txtDauVao").Text);
             }
@@ -135,7 +135,7 @@ namespace RenameFile.Tests
         {
             using (FormMainCu form = Giup.Mo<FormMainCu>(""))
             {
-                Giup.Bam(form, "button1_Click_1");
+                Giup.Bam(form, "button1_Click");
                 using (frmKetQua ketQua = Giup.MoiMo<frmKetQua>())
                     Assert.Equal(ThongBao(form), Giup.Dong(Giup.Lay<ListBox>(ketQua, "listBoxKetQua")));
             }

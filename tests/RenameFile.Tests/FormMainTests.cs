@@ -142,7 +142,7 @@ namespace RenameFile.Tests
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
             {
                 Giup.Bam(form, "buttonXemThu_Click");
-                Giup.Bam(form, "button1_Click_1");
+                Giup.Bam(form, "btphongtokq_Click");
                 using (frmKetQua ketQua = Giup.MoiMo<frmKetQua>())
                     Assert.Equal(new[] { "a", "b" }, Giup.Dong(Giup.Lay<ListBox>(ketQua, "listBoxKetQua")));
             }
@@ -153,7 +153,7 @@ namespace RenameFile.Tests
         {
             using (FormMain form = Giup.Mo<FormMain>(""))
             {
-                Giup.Bam(form, "button2_Click");
+                Giup.Bam(form, "btTT_Click");
                 using (TacGia tacGia = Giup.MoiMo<TacGia>())
                 {
                     Assert.Contains("Trần Văn Mẫu", Giup.Lay<Label>(tacGia, "labelTen").Text);
@@ -204,7 +204,7 @@ namespace RenameFile.Tests
             Giup.Mp3(mp3, "Title One", "Artist A", "Album X");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
             {
-                Giup.Goi(form, "MethodA");
+                Giup.Goi(form, "ChayXoaChiTiet");
 
                 Assert.Equal(new[] { "Artist A  Album X  Title One" }, Dong(form, "listBoxTenmoi"));
                 Assert.Equal(TagLib.TagTypes.None, TagLib.File.Create(mp3).TagTypesOnDisk);
