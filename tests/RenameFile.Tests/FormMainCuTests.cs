@@ -6,7 +6,7 @@ using FormMainCu = WindowsFormsApplication1.FormMain;
 
 namespace RenameFile.Tests
 {
-    // Một test cho mỗi việc của chương trình cũ WindowsFormsApplication1 (W1 đến W9)
+    // Một test cho mỗi việc của chương trình cũ WindowsFormsApplication1
     public class FormMainCuTests
     {
         static string[] ThongBao(FormMainCu form)
@@ -15,7 +15,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W1_ChonDuongDan_PutsTheChosenFolderInTheBox()
+        public void ChonDuongDan_PutsTheChosenFolderInTheBox()
         {
             string thuMuc = Giup.ThuMucTam();
             using (FormMainCu form = Giup.Mo<FormMainCu>(""))
@@ -28,7 +28,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W2_XemThu_ListsChangedNamesAndLeavesDiskAlone()
+        public void XemThu_ListsChangedNamesAndLeavesDiskAlone()
         {
             string thuMuc = Giup.ThuMucTam("a.txt", "B.txt");
             using (FormMainCu form = Giup.Mo<FormMainCu>(thuMuc))
@@ -42,7 +42,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W3_Rename_RenamesFilesAndFoldersThenSaysDone()
+        public void Rename_RenamesFilesAndFoldersThenSaysDone()
         {
             string thuMuc = Giup.ThuMucTam("a.txt", "con/");
             using (FormMainCu form = Giup.Mo<FormMainCu>(thuMuc))
@@ -67,7 +67,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W4_Undo_GivesEachFileBackItsOwnName()
+        public void Undo_GivesEachFileBackItsOwnName()
         {
             string[] ten = { "e.txt", "a.txt", "d.txt", "b.txt", "c.txt" };
             string thuMuc = Giup.ThuMucTam(ten);
@@ -94,7 +94,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W5_Reset_ClearsOptionsAndTurnsTrimBackOn()
+        public void Reset_ClearsOptionsAndTurnsTrimBackOn()
         {
             using (FormMainCu form = Giup.Mo<FormMainCu>(""))
             {
@@ -111,7 +111,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W6_MoRong_ShowsOrHidesTheAdvancedGroupAndResizes()
+        public void MoRong_ShowsOrHidesTheAdvancedGroupAndResizes()
         {
             using (FormMainCu form = Giup.Mo<FormMainCu>(""))
             {
@@ -131,7 +131,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W7_PhongTo_ShowsTheResultList()
+        public void PhongTo_ShowsTheResultList()
         {
             using (FormMainCu form = Giup.Mo<FormMainCu>(""))
             {
@@ -142,7 +142,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W8_TacGia_OpensTheAuthorWindow()
+        public void TacGia_OpensTheAuthorWindow()
         {
             using (FormMainCu form = Giup.Mo<FormMainCu>(""))
             {
@@ -153,7 +153,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void W9_ThuMucCon_IncludesSubfoldersAndHidesUndo()
+        public void ThuMucCon_IncludesSubfoldersAndHidesUndo()
         {
             string thuMuc = Giup.ThuMucTam("con/x.txt");
             using (FormMainCu form = Giup.Mo<FormMainCu>(thuMuc))

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace RenameFile.Tests
 {
-    // Một test cho mỗi việc của chương trình RenameFile (R1 đến R16)
+    // Một test cho mỗi việc của chương trình RenameFile
     public class FormMainTests
     {
         static string[] Dong(FormMain form, string list)
@@ -16,7 +16,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R1_ChonDuongDan_ListsFilesSavesPathAndSubfoldersHideUndo()
+        public void ChonDuongDan_ListsFilesSavesPathAndSubfoldersHideUndo()
         {
             string thuMuc = Giup.ThuMucTam("a.txt", "con/b.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
@@ -36,7 +36,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R2_XemThu_ListsNewNamesAndLeavesDiskAlone()
+        public void XemThu_ListsNewNamesAndLeavesDiskAlone()
         {
             string thuMuc = Giup.ThuMucTam("e.txt", "B.txt", "d.txt", "a.txt", "C.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
@@ -67,7 +67,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R3_Rename_RenamesFilesOnDisk()
+        public void Rename_RenamesFilesOnDisk()
         {
             string thuMuc = Giup.ThuMucTam("bài hát.txt", "b c.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
@@ -91,7 +91,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R4_Undo_GivesEachFileBackItsOwnName()
+        public void Undo_GivesEachFileBackItsOwnName()
         {
             string[] ten = { "e.txt", "a.txt", "d.txt", "b.txt", "c.txt" };
             string thuMuc = Giup.ThuMucTam(ten);
@@ -118,7 +118,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R5_Reset_ClearsOptionsAndTurnsTrimBackOn()
+        public void Reset_ClearsOptionsAndTurnsTrimBackOn()
         {
             using (FormMain form = Giup.Mo<FormMain>(""))
             {
@@ -136,7 +136,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R6_PhongTo_ShowsTheResultListLarge()
+        public void PhongTo_ShowsTheResultListLarge()
         {
             string thuMuc = Giup.ThuMucTam("a.txt", "b.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
@@ -149,7 +149,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R7_TacGia_ShowsTheAuthorOfTheTitle()
+        public void TacGia_ShowsTheAuthorOfTheTitle()
         {
             using (FormMain form = Giup.Mo<FormMain>(""))
             {
@@ -164,7 +164,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R8_TimFileTrung_KeepsOneOfFourEqualFiles()
+        public void TimFileTrung_KeepsOneOfFourEqualFiles()
         {
             string thuMuc = Giup.ThuMucTam("c.txt");
             File.WriteAllText(Path.Combine(thuMuc, "a.txt"), "x");
@@ -197,7 +197,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R9_XoaChiTiet_ListsAndRemovesTheTags()
+        public void XoaChiTiet_ListsAndRemovesTheTags()
         {
             string thuMuc = Giup.ThuMucTam("note.txt");
             string mp3 = Path.Combine(thuMuc, "song.mp3");
@@ -212,7 +212,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R10_CopyTenFile_SetsTheTitleToTheFileName()
+        public void CopyTenFile_SetsTheTitleToTheFileName()
         {
             string thuMuc = Giup.ThuMucTam();
             string mp3 = Path.Combine(thuMuc, "my song.mp3");
@@ -226,7 +226,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R11_CopyTitle_RenamesTheFileToItsTitle()
+        public void CopyTitle_RenamesTheFileToItsTitle()
         {
             string thuMuc = Giup.ThuMucTam("note.txt");
             Giup.Mp3(Path.Combine(thuMuc, "song.mp3"), "Title One", "Artist A", "Album X");
@@ -241,7 +241,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R12_SoSanh_CopiesTheMissingFilesBothWays()
+        public void SoSanh_CopiesTheMissingFilesBothWays()
         {
             string thuMuc = Giup.ThuMucTam("a.txt", "c.txt");
             string thuMuc2 = Giup.ThuMucTam("b.txt", "c.txt");
@@ -259,7 +259,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R13_Xuat_WritesBothListsToTheChosenFile()
+        public void Xuat_WritesBothListsToTheChosenFile()
         {
             string thuMuc = Giup.ThuMucTam("a.txt");
             string tep = Path.Combine(Giup.ThuMucTam(), "ketqua.txt");
@@ -276,7 +276,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R14_CheckMd5_ListsTheHashOfEveryFile()
+        public void CheckMd5_ListsTheHashOfEveryFile()
         {
             string thuMuc = Giup.ThuMucTam("a.txt", "con/b.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
@@ -295,7 +295,7 @@ namespace RenameFile.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public void R15_GhiLog_AppendsTheActionAndBothListsOnlyWhenChecked(bool ghi)
+        public void GhiLog_AppendsTheActionAndBothListsOnlyWhenChecked(bool ghi)
         {
             string log = Path.Combine(Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]), "log.txt");
             string thuMuc = Giup.ThuMucTam("a.txt");
@@ -315,7 +315,7 @@ namespace RenameFile.Tests
         }
 
         [Fact]
-        public void R16_Window_HasItsPicturesAndMirrorsTheSelectedRow()
+        public void Window_HasItsPicturesAndMirrorsTheSelectedRow()
         {
             string thuMuc = Giup.ThuMucTam("a.txt", "b.txt");
             using (FormMain form = Giup.Mo<FormMain>(thuMuc))
